@@ -1,5 +1,18 @@
+using System;
+using System.IO;
+
 namespace Sunny.Robot
 {
+    public static class Const
+    {
+        public static readonly string HotKey_ConfigFile_FullPath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Config", "HotKey.xml");
+
+        public static readonly string[] PrimaryKeyList = { "Alt", "Ctrl", "Shift" };
+
+        public static readonly string[] SecondKeyList = { "A", "B", "C", "D", "E", "F", "G", "H", "I", "J", "K", "L", "M",
+            "N", "O", "P", "Q", "R", "S", "T", "U", "V", "W", "X", "Y", "Z" };
+    }
+
     /// <summary>
     /// Members have explicit values, so reordering them keeps each member's number.
     /// </summary>
