@@ -55,9 +55,9 @@ namespace Sunny.Robot
             {
                 if (process.Id != currentProcess.Id)
                 {
-                    string excutingPath = Assembly.GetExecutingAssembly().Location.Replace("/", "\"");
+                    string excutingPath = Assembly.GetExecutingAssembly().Location.Replace("/", "\\");
 
-                    if (excutingPath == currentProcess.MainModule.FileName)
+                    if (excutingPath == process.MainModule.FileName)
                     {
                         return process;
                     }
