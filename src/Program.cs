@@ -49,7 +49,7 @@ namespace Sunny.Robot
         {
             Process currentProcess = Process.GetCurrentProcess();
 
-            System.Diagnostics.Process[] allProcessArry = System.Diagnostics.Process.GetProcessesByName(currentProcess.ProcessName);
+            Process[] allProcessArry = Process.GetProcessesByName(currentProcess.ProcessName);
 
             foreach (Process process in allProcessArry)
             {

@@ -47,7 +47,7 @@ namespace Sunny.Robot.UI.HelpMenu
             }
             catch (Exception exp)
             {
-                Sunny.Lib.Logger.DefaultFileLogger.LogError(exp);
+                Logger.DefaultFileLogger.LogError(exp);
             }
         }
 
